@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Assets.Code.Screens.LevelFinish
+{
+    public class CarButtonWon : MonoBehaviour
+    {
+    }
+}
